@@ -13,4 +13,6 @@ button.BulletFireDown();
 Show();
 Thread.Sleep(500);
 button.BulletFireUp();
+hitMark.transform.forward *= -1;
+hitMark.Invoke("Update", 0);
 Show();

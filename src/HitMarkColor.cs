@@ -17,6 +17,7 @@ public class HitMarkColor : MonoBehaviour {
             {
                 crossair.color = Color.red;
             }
+            else crossair.color = Color.white;
 
     }
 }

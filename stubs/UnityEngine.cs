@@ -4,7 +4,7 @@ using System.Reflection;
 
 namespace UnityEngine;
 
-public enum Color { clear, red }
+public enum Color { white, red }
 public record struct Ray(Vector3 origin, Vector3 direction);
 public struct RaycastHit { public Transform transform; }
 public class AudioClip { }
