@@ -26,7 +26,7 @@ public class FireButton : MonoBehaviour {
         img1.SetActive(true);
         img2.SetActive(true);
         fire = true;
-		GameObject obj = (GameObject)Instantiate(BulletPrefeb,Fireside.transform.position,Fireside.transform.rotation);
+		Instantiate(BulletPrefeb,Fireside.transform.position,Fireside.transform.rotation);
         // Called by name, so renaming imgfalse breaks this silently; it hides both muzzle images
         // after 0.1 seconds.
         Invoke("imgfalse", .1f);
